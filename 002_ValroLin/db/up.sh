@@ -31,7 +31,7 @@ if [ -f "$data/sqlserver.pid" ] && kill -0 "$(cat "$data/sqlserver.pid")" 2>/dev
   exit 0
 fi
 dotnet build "$here/../../stubs/SqlServer/SqlServer.csproj" -c Release -v q -nologo >/dev/null
-nohup dotnet "$here/../../stubs/SqlServer/bin/Release/net10.0/SqlServer.dll" "$tdsport" \
+setsid nohup dotnet "$here/../../stubs/SqlServer/bin/Release/net10.0/SqlServer.dll" "$tdsport" \
   "Host=127.0.0.1;Port=$pgport;Username=postgres;Database=valrolin" >"$data/sqlserver.log" 2>&1 &
 echo $! >"$data/sqlserver.pid"
 for _ in $(seq 1 50); do

@@ -135,5 +135,30 @@ namespace ValroLin
 			}
 			return result;
 		}
+
+		/// <summary>
+		/// Returns "Deleted" when the command runs without an exception and "Failed" otherwise.
+		/// </summary>
+		public static string DeleteRegisterEntry(int ID)
+		{
+			string result = "";
+			try
+			{
+				using (SqlConnection dbConn = new SqlConnection(DataConnection.dbConn))
+				{
+					dbConn.Open();
+					SqlCommand cmd = new SqlCommand("DELETE FROM RegisterEntry WHERE ID = @ID", dbConn);
+					cmd.Parameters.Add("@ID", System.Data.SqlDbType.Int).Value = ID;
+					cmd.ExecuteNonQuery();
+					result = "Deleted";
+				}
+			}
+			catch (Exception ee)
+			{
+				Utility.ErrorLog.WriteToFile(DataConnection.errorFile, "BORegisterEntry :DeleteRegisterEntry", ee.Message);
+				result = "Failed";
+			}
+			return result;
+		}
 	}
 }

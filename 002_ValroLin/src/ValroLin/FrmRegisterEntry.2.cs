@@ -371,11 +371,11 @@ namespace ValroLin
                 txtMobileNo.Text = "";
                 // The pictures return to the bundled placeholder images.
                 pic_Member.Image = ValroLin.Properties.Resources.User;
-                // The path becomes "" rather than the control's name. A later save therefore takes
-                // the SetImageMember branch of btnSave_Click.
-                txtMemberPhotoLocation.Text = "";
+                // The path goes back to the control's own name, which means "no photo chosen", so a
+                // later save stores the filler rather than the previous member's photo bytes.
+                txtMemberPhotoLocation.Text = "txtMemberPhotoLocation";
                 pic_Jathagam.Image = ValroLin.Properties.Resources.Jathagam_sample;
-                txtJathagamPhotoLocation.Text = "";
+                txtJathagamPhotoLocation.Text = "txtJathagamPhotoLocation";
                 txtJ_Raasi.Text = "";
                 txtJ_R1.Text = "";
                 txtJ_R2.Text = "";
@@ -405,6 +405,8 @@ namespace ValroLin
                 // This is called after all fields are reset, so a failure here still leaves the
                 // form cleared.
                 GetRegistrationNoSearch();
+                // Clearing the lookup has put the form in update mode; a cleared form saves anew.
+                lblsave.Text = "Save";
             }
             catch (Exception ex)
             {
@@ -413,10 +415,26 @@ namespace ValroLin
                 ErrorLog.WriteToFile(DataConnection.errorFile, "FrmRegisterEntry : btnClear_Click ", ex.Message);
             }
         }
+        /// <summary>
+        /// Deletes the registration picked in the lookup after a Yes/No question, then clears the
+        /// form and reloads the lookup. With no registration picked, nothing is deleted.
+        /// </summary>
         private void btnDelete_Click(object sender, EventArgs e)
         {
             try
             {
+                int ID = Convert.ToInt32(CommonMethod.isnull(Convert.ToString(schLookUpRegistrationNo.EditValue), "0"));
+                if (ID > 0 && MessageBox.Show("Do You Want to Delete.", "AlriTra Alert", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+                    if (BORegisterEntry.DeleteRegisterEntry(ID) == "Deleted")
+                    {
+                        btnClear_Click(sender, e);
+                    }
+                    else
+                    {
+                        MessageBox.Show("Record Not Deleted.", "AlriTra Alert", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                }
             }
             catch (Exception ex)
             {

@@ -191,7 +191,7 @@ namespace ValroLin
                 schLookUpRegistrationNo.Properties.DataSource = dtGetRegistrationNo;
                 // The edit value of the lookup is the row ID, not the registration number.
                 schLookUpRegistrationNo.Properties.ValueMember = "ID";
-                schLookUpRegistrationNo.Properties.DisplayMember = "RegistrationNo";
+                schLookUpRegistrationNo.Properties.DisplayMember = "Registration Number";
             }
             catch (Exception ex)
             {
@@ -260,8 +260,9 @@ namespace ValroLin
                 if (System.IO.File.Exists(TempPath))
                     System.IO.File.Delete(TempPath);
                 TempImage.Save(TempPath);
-                // This records that the member photo now comes from the webcam snapshot file.
-                ImagepathMember = TempPath;
+                // This records that the member photo now comes from the webcam snapshot file, in the
+                // location field that SetImageMember and btnSave_Click read.
+                ImagepathMember = txtMemberPhotoLocation.Text = TempPath;
                 string path1 = TempPath;
                 try
                 {
