@@ -61,6 +61,7 @@ namespace ValroLin.Tests
         public static List<string> Answer(Action action, params DialogResult[] answers)
         {
             var texts = new List<string>();
+            var ticks = new Dictionary<Form, int>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
@@ -73,7 +74,22 @@ namespace ValroLin.Tests
                     FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     if (text == null)
                     {
-                        form.DialogResult = DialogResult.OK;
+                        // A file dialog takes the file name it was given through its Open button,
+                        // once it has finished listing its folder (clicking sooner deadlocks Mono's).
+                        ticks[form] = ticks.ContainsKey(form) ? ticks[form] + 1 : 1;
+                        if (ticks[form] < 10)
+                        {
+                            continue;
+                        }
+                        Button open = Buttons(form).FirstOrDefault(b => b.Text.Replace("&", "") == "Open");
+                        if (open != null)
+                        {
+                            open.PerformClick();
+                        }
+                        else
+                        {
+                            form.DialogResult = DialogResult.OK;
+                        }
                         continue;
                     }
                     texts.Add((string)text.GetValue(form));
@@ -91,6 +107,21 @@ namespace ValroLin.Tests
                 timer.Dispose();
             }
             return texts;
+        }
+
+        private static IEnumerable<Button> Buttons(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is Button)
+                {
+                    yield return (Button)child;
+                }
+                foreach (Button button in Buttons(child))
+                {
+                    yield return button;
+                }
+            }
         }
     }
 }

@@ -39,7 +39,7 @@ namespace ValroLin
             this.labName = new DevExpress.XtraEditors.LabelControl();
             this.schLookUpRegistrationNo = new DevExpress.XtraEditors.SearchLookUpEdit();
             this.searchLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.dp_RegistrationDate = new System.Windows.Forms.DateTimePicker();
+            this.dp_RegistrationDate = new ValroLin.DatePicker();
             this.GC_MemberPhoto = new DevExpress.XtraEditors.GroupControl();
             this.pic_Member = new System.Windows.Forms.PictureBox();
             this.GC_JathagamUploadphoto = new DevExpress.XtraEditors.GroupControl();
@@ -58,7 +58,7 @@ namespace ValroLin
             this.txtReligion = new DevExpress.XtraEditors.TextEdit();
             this.labReligion = new DevExpress.XtraEditors.LabelControl();
             this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
-            this.dt_DOB = new System.Windows.Forms.DateTimePicker();
+            this.dt_DOB = new ValroLin.DatePicker();
             this.labRegistrationDate = new DevExpress.XtraEditors.LabelControl();
             this.labRegistrationNo = new DevExpress.XtraEditors.LabelControl();
             this.txtAge = new DevExpress.XtraEditors.TextEdit();
@@ -1231,8 +1231,6 @@ namespace ValroLin
             // 
             // FrmRegisterEntry
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1260, 815);
             this.Controls.Add(this.groupControl1);
             this.Controls.Add(this.groupControl2);
