@@ -8,6 +8,7 @@ data=${1:-/var/lib/valrolin}
 pgport=${VALROLIN_PG_PORT:-55432}
 tdsport=14330
 pgbin=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -n 1)
+export LC_ALL=C.UTF-8
 as=()
 mkdir -p "$data"
 if [ "$(id -u)" = 0 ]; then
@@ -16,7 +17,7 @@ if [ "$(id -u)" = 0 ]; then
   chown postgres "$data"
 fi
 if [ ! -f "$data/pgdata/PG_VERSION" ]; then
-  "${as[@]}" "$pgbin/initdb" -D "$data/pgdata" -U postgres --auth=trust >/dev/null
+  "${as[@]}" "$pgbin/initdb" -D "$data/pgdata" -U postgres --auth=trust --encoding=UTF8 >/dev/null
   fresh=1
 fi
 if ! "${as[@]}" "$pgbin/pg_ctl" -D "$data/pgdata" status >/dev/null 2>&1; then
