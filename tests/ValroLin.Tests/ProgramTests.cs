@@ -117,6 +117,7 @@ namespace ValroLin.Tests
             Assert.Equal("Marriage Bureau", company.Tables[0].Rows[0]["CompanyName"]);
             Assert.Equal(86, layout.Tables[0].Rows.Count);
             Assert.Equal(6, SqlHelperParameterCache.GetSpParameterSet(DataConnection.dbConn, "spPOSPrintMethod").Length);
+            Assert.Null(DBTask.ExecuteDataset(DataConnection.dbConn, "spNoSuchProcedure", "x"));
         }
     }
 }
