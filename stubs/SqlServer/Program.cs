@@ -56,7 +56,7 @@ internal sealed class Session
 {
     private const byte Tabular = 0x04;
     // SQL_Latin1_General_CP1_CI_AS: SqlClient needs a default collation to send VarChar values.
-    private static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+    internal static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 
     private readonly TcpClient client;
     private readonly NetworkStream stream;
@@ -261,10 +261,6 @@ WHERE p.proname = lower(@procedure_name) ORDER BY a.ord";
             // Left untyped, so PostgreSQL takes the type the function or the statement expects.
             parameter.NpgsqlDbType = NpgsqlDbType.Unknown;
         }
-        else if (value is DateTime && ((DateTime)value).TimeOfDay == TimeSpan.Zero)
-        {
-            parameter.NpgsqlDbType = NpgsqlDbType.Date;
-        }
         return parameter;
     }
 
@@ -460,7 +456,7 @@ internal sealed class Result
                 case 'd': w.U8(0x28); break;
                 case 't': w.U8(0x2A).U8(7); break;
                 case 'x': w.U8(0xA5).U16(0xFFFF); break;
-                default: w.U8(0xE7).U16(0xFFFF).Bytes(new byte[] { 0x09, 0x04, 0xD0, 0x00, 0x34 }); break;
+                default: w.U8(0xE7).U16(0xFFFF).Bytes(Session.Collation); break;
             }
             w.BVarChar(Names[i]);
         }
@@ -631,7 +627,7 @@ internal sealed class TdsReader
                 return unscaled;
             case 0x28:
                 byte[] date = Take(U8());
-                return date.Length == 0 ? null : DateTime.MinValue.AddDays(date[0] | (date[1] << 8) | (date[2] << 16));
+                return date.Length == 0 ? null : DateOnly.MinValue.AddDays(date[0] | (date[1] << 8) | (date[2] << 16));
             case 0x2A:
                 byte timeScale = U8();
                 byte[] stamp = Take(U8());

@@ -42,7 +42,6 @@ namespace ValroLin.Tests
 
         public static DataTable Query(string sql)
         {
-            Init();
             return new DataConnection().GetDataByCommandText(sql);
         }
 
