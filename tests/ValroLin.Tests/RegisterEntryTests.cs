@@ -94,8 +94,12 @@ namespace ValroLin.Tests
         }
 
         [Fact]
-        public void Save_StoresANewMember_WithTheNextNumber_ThenClearsAndListsIt()
+        public void Save_StoresANewMember_WithTheNextNumber_PrintsIt_ThenClearsAndListsIt()
         {
+            var printed = new List<string>();
+            var printDoc = Get<PrintDocument>("printDoc");
+            printDoc.PrintController = new PreviewPrintController();
+            printDoc.PrintPage += (sender, e) => printed.Add(Get<Control>("txtRegistrationNo").Text);
             string name = Unique("Save");
             int lastId = Convert.ToInt32(CommonMethod.isnull(Convert.ToString(TestSetup.Query("SELECT MAX(ID) AS LastId FROM RegisterEntry").Rows[0]["LastId"]), "0"));
             Set("txtName", name);
@@ -104,11 +108,12 @@ namespace ValroLin.Tests
             Set("txtJ_R1", "Su");
             Set("txtJ_A12", "Ma");
 
-            var texts = Click("btnSave", DialogResult.OK, DialogResult.No);
+            var texts = Click("btnSave", DialogResult.OK, DialogResult.Yes);
 
             Assert.Equal(new[] { "Record Save Succesfully.", "Do You Want to Print." }, texts);
             DataRow row = Row(name);
             Assert.Equal("A" + (lastId + 1).ToString("00000"), row["RegistrationNo"]);
+            Assert.Equal(new[] { Convert.ToString(row["RegistrationNo"]) }, printed);
             Assert.Equal(new DateTime(1995, 8, 15), row["DOB"]);
             Assert.Equal(new object[] { "Hindu", "Su", "Ma" }, new[] { row["Religion"], row["J_R1"], row["J_A12"] });
             Assert.Equal(new byte[] { 32, 32, 32, 32, 32, 32 }, row["MemberPhoto"]);

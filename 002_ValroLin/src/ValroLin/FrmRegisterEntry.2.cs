@@ -173,7 +173,9 @@ namespace ValroLin
                             MessageBox.Show("Record Save Succesfully.", "AlriTra Alert", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             // Printing is offered only after a successful insert, not after an
                             // update. Print is called before the form is cleared, so the form
-                            // still holds the saved values while printing starts.
+                            // still holds the saved values, with the number just stored, while
+                            // printing starts.
+                            txtRegistrationNo.Text = ResisterEntryId;
                             var result = MessageBox.Show("Do You Want to Print.", "AlriTra Alert", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                             if (result == DialogResult.Yes)
                             {
