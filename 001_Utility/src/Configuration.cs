@@ -51,6 +51,10 @@ namespace Utility
 			catch(Exception ex)
 			{
 				Console.WriteLine(ex.Message);
+				if(xtr!=null)
+				{
+					xtr.Close();
+				}
 			}
 				
 			return nvpairs;
@@ -90,6 +94,10 @@ namespace Utility
 			catch(Exception ex)
 			{
 				Console.WriteLine(ex.Message);
+				if(xtr!=null)
+				{
+					xtr.Close();
+				}
 			}
 					
 			return nvpairs;
@@ -152,6 +160,10 @@ namespace Utility
 			}
 			catch(Exception ex)
 			{
+				if(xtr!=null)
+				{
+					xtr.Close();
+				}
 				throw ex;
 			}
 			return nvpairs;
@@ -208,6 +220,10 @@ namespace Utility
 			}
 			catch(Exception ex)
 			{
+				if(xtr!=null)
+				{
+					xtr.Close();
+				}
 				throw ex;
 			}
 			return nvpairs;

@@ -44,9 +44,12 @@ namespace Utility
 					}
 					sw.WriteLine("DateTime:\t"+DateTime.Now);
 					sw.WriteLine("********************************************************");
-					// The message is handed to the callback asynchronously, after the entry has
-					// been written. Its result is not waited for here.
-					ar=dlgSendErrorMsg.BeginInvoke("Error:"+MethodName+"/"+ExceptionMessage,null,null);
+					// The message is handed to the callback, when one is set, asynchronously after
+					// the entry has been written. Its result is not waited for here.
+					if(dlgSendErrorMsg!=null)
+					{
+						ar=dlgSendErrorMsg.BeginInvoke("Error:"+MethodName+"/"+ExceptionMessage,null,null);
+					}
 				}
 				catch(Exception){}
 				finally

@@ -118,6 +118,8 @@ namespace ValroLin.Tests
             Assert.Equal(86, layout.Tables[0].Rows.Count);
             Assert.Equal(6, SqlHelperParameterCache.GetSpParameterSet(DataConnection.dbConn, "spPOSPrintMethod").Length);
             Assert.Null(DBTask.ExecuteDataset(DataConnection.dbConn, "spNoSuchProcedure", "x"));
+            // A procedure that fails through DataConnection gives an empty table.
+            Assert.Empty(new DataConnection().GETAUTONUMBER("RegisterEntry", "").Rows);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
@@ -78,6 +79,33 @@ namespace ValroLin.Tests
         private IEnumerable<object> LookupItems()
         {
             return Get<ComboBox>("schLookUpRegistrationNo").Items.Cast<object>();
+        }
+
+        /// <summary>The files in the working folder, where the form writes its temporary images.</summary>
+        private static int WorkingFiles()
+        {
+            return Directory.GetFiles(Directory.GetCurrentDirectory()).Length;
+        }
+
+        private static byte[] PhotoBytes()
+        {
+            using (Stream photo = typeof(RegisterEntryTests).Assembly.GetManifestResourceStream("photo.png"))
+            using (MemoryStream bytes = new MemoryStream())
+            {
+                photo.CopyTo(bytes);
+                return bytes.ToArray();
+            }
+        }
+
+        private static void SetCompanyLogo(byte[] photo)
+        {
+            using (SqlConnection connection = new SqlConnection(DataConnection.dbConn))
+            {
+                connection.Open();
+                SqlCommand cmd = new SqlCommand("UPDATE CompanyMaster SET Photo = @Photo", connection);
+                cmd.Parameters.Add("@Photo", SqlDbType.VarBinary, -1).Value = (object)photo ?? DBNull.Value;
+                cmd.ExecuteNonQuery();
+            }
         }
 
         [Fact]
@@ -213,14 +241,10 @@ namespace ValroLin.Tests
         }
 
         [Fact]
-        public void MemberPhotoFromAFile_ShowsIsStoredAndComesBack()
+        public void MemberPhotoFromAFile_ShowsIsStoredAndComesBack_AndACancelledChoiceKeepsNone()
         {
             string file = Path.Combine(Path.GetTempPath(), Unique("photo") + ".png");
-            using (Stream photo = typeof(RegisterEntryTests).Assembly.GetManifestResourceStream("photo.png"))
-            using (FileStream copy = File.Create(file))
-            {
-                photo.CopyTo(copy);
-            }
+            File.WriteAllBytes(file, PhotoBytes());
             Get<OpenFileDialog>("openFileDialog1").FileName = file;
 
             Click("btnMemberUpload");
@@ -229,8 +253,16 @@ namespace ValroLin.Tests
             string name = Unique("Photo");
             int id = SaveNew(name);
             Assert.Equal(File.ReadAllBytes(file), Row(name)["MemberPhoto"]);
+            int files = WorkingFiles();
             Pick(id);
             Assert.Equal(new Size(20, 10), Get<PictureBox>("pic_Member").Image.Size);
+            Assert.Equal(files, WorkingFiles());
+
+            Click("btnClear");
+            Click("btnMemberUpload", DialogResult.Cancel);
+            string next = Unique("NoPhoto");
+            SaveNew(next);
+            Assert.Equal(new byte[] { 32, 32, 32, 32, 32, 32 }, Row(next)["MemberPhoto"]);
         }
 
         [Fact]
@@ -246,19 +278,34 @@ namespace ValroLin.Tests
         }
 
         [Fact]
-        public void Print_DrawsTheWholeProfilePage()
+        public void Print_DrawsTheWholeProfilePage_WithTheCompanyLogo_ItsPlaceholder_OrNone()
         {
             var controller = new PreviewPrintController();
             Get<PrintDocument>("printDoc").PrintController = controller;
             Set("txtName", Unique("Print"));
             Set("txtJ_R1", "Su");
             int logLength = TestSetup.ErrorLogText().Length;
+            int files = WorkingFiles();
+            byte[] seeded = (byte[])TestSetup.Query("SELECT Photo FROM CompanyMaster").Rows[0]["Photo"];
+            var texts = new List<string>();
 
-            var texts = Click("btnPrint", DialogResult.Yes);
+            try
+            {
+                texts.AddRange(Click("btnPrint", DialogResult.Yes));
+                SetCompanyLogo(PhotoBytes());
+                texts.AddRange(Click("btnPrint", DialogResult.Yes));
+                SetCompanyLogo(null);
+                texts.AddRange(Click("btnPrint", DialogResult.Yes));
+            }
+            finally
+            {
+                SetCompanyLogo(seeded);
+            }
 
-            Assert.Equal(new[] { "Do You Want to Print." }, texts);
+            Assert.Equal(Enumerable.Repeat("Do You Want to Print.", 3), texts);
             Assert.Single(controller.GetPreviewPageInfo());
             Assert.DoesNotContain("FrmRegisterEntry : PrintPage", TestSetup.ErrorLogText().Substring(logLength));
+            Assert.Equal(files, WorkingFiles());
         }
     }
 }

@@ -66,18 +66,30 @@ namespace ValroLin.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (text == null && form.Modal && !ticks.ContainsKey(form))
+                    {
+                        // A file dialog shown again still holds the answer it was last given.
+                        form.DialogResult = DialogResult.None;
+                        ticks[form] = 0;
+                    }
                     if (!form.Modal || form.DialogResult != DialogResult.None)
                     {
                         continue;
                     }
-                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     if (text == null)
                     {
                         // A file dialog takes the file name it was given through its Open button,
-                        // once it has finished listing its folder (clicking sooner deadlocks Mono's).
-                        ticks[form] = ticks.ContainsKey(form) ? ticks[form] + 1 : 1;
+                        // or is cancelled where Cancel is the answer, once it has finished listing
+                        // its folder (clicking sooner deadlocks Mono's).
+                        ticks[form]++;
                         if (ticks[form] < 10)
                         {
+                            continue;
+                        }
+                        if (answers.Contains(DialogResult.Cancel))
+                        {
+                            form.DialogResult = DialogResult.Cancel;
                             continue;
                         }
                         Button open = Buttons(form).FirstOrDefault(b => b.Text.Replace("&", "") == "Open");

@@ -131,8 +131,8 @@ namespace ValroLin
         }
 
         /// <summary>
-        /// Only the first result set is returned. A Name longer than 20 characters is cut to 20 by
-        /// the fixed parameter size.
+        /// Only the first result set is returned, or an empty table when the call fails. A Name
+        /// longer than 20 characters is cut to 20 by the fixed parameter size.
         /// </summary>
         public DataTable GETAUTONUMBER(string Name,string terminalname)
         {
@@ -155,7 +155,7 @@ namespace ValroLin
             {
                 ErrorLog.WriteToFile(errorFile, "DataConnection : GETAUTONUMBER", e.Message);
             }
-            return ds.Tables[0];
+            return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
         }
 
       

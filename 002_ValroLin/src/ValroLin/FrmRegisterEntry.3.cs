@@ -90,7 +90,11 @@ namespace ValroLin
                     // GDI+ needs the source stream to stay open for the life of an image made with
                     // FromStream, so memstr is kept open while pic_Member uses it.
                     System.IO.MemoryStream memstr = new System.IO.MemoryStream(ImageInByteMember);
+                    // The picture read from the temporary file is disposed before it is replaced,
+                    // so the file is no longer locked and is removed.
+                    pic_Member.Image.Dispose();
                     pic_Member.Image = Image.FromStream(memstr);
+                    File.Delete(file);
 
                     pic_Member.SizeMode = PictureBoxSizeMode.StretchImage;
                     pic_Member.BorderStyle = BorderStyle.Fixed3D;

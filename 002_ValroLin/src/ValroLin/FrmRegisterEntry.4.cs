@@ -71,19 +71,16 @@ namespace ValroLin
                     // exactly.
                     string PhotoLength = Convert.ToString(dt.Rows[0]["PhotoLength"]);
                     // Any stored length other than exactly "6" is treated as a real image and
-                    // written to a file. A length of exactly 6 draws the bundled placeholder
+                    // written to a file. A length of exactly 6, or a NULL Photo, whose DATALENGTH
+                    // is NULL and converts to an empty string, draws the bundled placeholder
                     // instead.
-                    if (PhotoLength != "6")
+                    if (PhotoLength != "6" && PhotoLength != "")
                     {
-                        // For a NULL Photo, DATALENGTH is NULL and the length above converts to an
-                        // empty string, so a NULL photo comes down this branch rather than the
-                        // placeholder branch. The cast of DBNull to byte[] then throws
-                        // InvalidCastException, which the catch logs.
                         byte[] photoBytes = (byte[])dt.Rows[0]["Photo"];
                         // The file name is the current local time as a Windows file time in
                         // 100-nanosecond ticks. It has no folder, so the file lands in the
-                        // process's current working directory, and each render with a stored logo
-                        // adds a new file there.
+                        // process's current working directory, and is removed once the logo is
+                        // drawn.
                         string photofilename = Convert.ToString(DateTime.Now.ToFileTime());
                         // FileMode.CreateNew throws IOException when a file of that name already
                         // exists; it never overwrites. Two renders in the same file-time tick
@@ -111,6 +108,8 @@ namespace ValroLin
                         // 100 dpi spans 3 inches, while the same pixels saved at 300 dpi span 1
                         // inch.
                         e.Graphics.DrawImage(img, p);
+                        img.Dispose();
+                        System.IO.File.Delete(photofilename);
                     }
                     else
                     {
@@ -2345,8 +2344,8 @@ namespace ValroLin
             catch (Exception ex)
             {
                 // Only ex.Message is written to the error file, tagged with this form and method.
-                // The user sees no message, and the page prints with whatever was drawn before the
-                // failure.
+                // The page prints with whatever was drawn before the failure, so the user is told.
+                MessageBox.Show("Please Contact Administrator.", "AlriTra Alert", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Utility.ErrorLog.WriteToFile(DataConnection.errorFile, "FrmRegisterEntry : PrintPage", ex.Message);
             }
         }

@@ -230,8 +230,11 @@ namespace ValroLin
                 }
                 // The picture is cleared only after the bytes are read, so a missing or unreadable
                 // file leaves the current picture in place. A decode failure after this point
-                // leaves the box empty.
+                // leaves the box empty. The picture taken down is disposed, which releases a file
+                // that it was loaded from, such as the camera's snapshot.
                 pb.Image = null;
+                if (w != null)
+                    w.Dispose();
                 pb.SizeMode = PictureBoxSizeMode.CenterImage;
                 // The picture is decoded from an in-memory copy rather than from the file, so the
                 // image does not hold the file open. The stream is not disposed because GDI+ needs
@@ -285,17 +288,20 @@ namespace ValroLin
             try
             {
                 DialogResult dr = openFileDialog1.ShowDialog();
-                // This is assigned before the result is checked, so a cancelled dialog still
-                // writes the dialog's last FileName into the field. That may be an earlier choice
-                // or an empty string.
-                txtMemberPhotoLocation.Text = openFileDialog1.FileName;
                 if (dr == DialogResult.OK)
                 {
+                    // Only a chosen file goes into the field; a cancelled dialog leaves the photo
+                    // as it was, rather than writing the dialog's earlier choice or an empty string.
+                    txtMemberPhotoLocation.Text = openFileDialog1.FileName;
                     string path = openFileDialog1.FileName;
                     try
                     {
 
-                        pic_Member.Image = new Bitmap(openFileDialog1.OpenFile());
+                        // The picture is a copy, so the file's stream and the decoded image are
+                        // released here.
+                        using (Stream photo = openFileDialog1.OpenFile())
+                        using (Image chosen = Image.FromStream(photo))
+                            pic_Member.Image = new Bitmap(chosen);
 
                         // The location field must already hold the chosen file here, because
                         // SetImageMember reads its bytes from that path.
