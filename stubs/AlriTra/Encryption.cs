@@ -15,11 +15,3 @@ namespace AlriTra.EncryptData
         }
     }
 }
-
-namespace EncryptData
-{
-    // The register form imports this namespace; nothing in it is called.
-    internal static class NamespaceMarker
-    {
-    }
-}

@@ -8,7 +8,6 @@ using System.Security.Cryptography;
 using DevExpress.XtraEditors;
 using AlriTra.EncryptData;
 using Utility;
-using EncryptData;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
 using AlriTra.License;
