@@ -93,7 +93,7 @@ namespace ValroLin
             SqlParameter param1 = new SqlParameter(input_p, SqlDbType.Decimal);
             param1.Precision = precision;
             param1.Scale = scale;
-            param1.Value = Convert.ToDecimal(input_v);
+            param1.Value = input_v;
             return param1;
 
         }

@@ -81,13 +81,12 @@ namespace ValroLin
                     if (lblsave.Text == "Save")
                     {
 
-                        DataTable dtTabelRegistration = new DataTable();
                         // The next registration number is built from the highest ID plus one,
                         // padded to five digits with an 'A' prefix. For example, MAX(ID) = 41
                         // gives '00000' + '42' = '0000042', RIGHT 5 gives '00042', and the result
                         // is 'A00042'. An empty table gives ISNULL(..., 0) + 1 and so 'A00001'.
                         // Only the last five digits survive, so an ID of 100000 yields 'A00000'.
-                        dtTabelRegistration = df.GetDataByCommandText("SELECT 'A'+RIGHT(REPLICATE('0',5) + CAST(ISNULL(MAX(ID),0)+1 AS VARCHAR(max)),5) AS RegistrationNo FROM RegisterEntry");
+                        DataTable dtTabelRegistration = df.GetDataByCommandText("SELECT 'A'+RIGHT(REPLICATE('0',5) + CAST(ISNULL(MAX(ID),0)+1 AS VARCHAR(max)),5) AS RegistrationNo FROM RegisterEntry");
                         string ResisterEntryId;
                         // Row 0 always exists here, because the aggregate query returns exactly
                         // one row even on an empty table.

@@ -76,7 +76,7 @@ namespace ValroLin
                 // A NULL photo gives a NULL length, and "0" is the fallback for that case. A photo
                 // must be over 6 bytes to be shown, so a 5-byte blob falls through to the default
                 // picture.
-                if (Convert.ToInt64(CommonMethod.isnull(Convert.ToString(dt.Rows[0]["MemberPhotoLength"]), "0")) > Convert.ToInt64(6))
+                if (Convert.ToInt64(CommonMethod.isnull(Convert.ToString(dt.Rows[0]["MemberPhotoLength"]), "0")) > 6)
                 {
                     ImageInByteMember = ((byte[])dt.Rows[0]["MemberPhoto"]);
                     string file = Convert.ToString(DateTime.Now.ToFileTime());

@@ -38,8 +38,6 @@ namespace ValroLin
                 // Only the first row of the company details is read below. That table needs at
                 // least one row, or the first enabled company header block throws.
                 DataTable dtCompanyName = df.spPOSPrintMethod("GetCompanyDetails", "", "", "", "", "");
-                Font print_font1 = new Font("Arial", 10, FontStyle.Bold);
-                Font print_font2 = new Font("Arial", 12, FontStyle.Bold);
                 // CurrentRows leaves out rows marked as deleted in the table, so a layout row
                 // pending deletion is not picked up by any block.
                 DataView dvLogoscrprint = new DataView(dtPrintmethod, "", "", DataViewRowState.CurrentRows);
@@ -60,7 +58,6 @@ namespace ValroLin
                 // sets both values before drawing, so neither uses the other's position.
                 int xaxis = 0;
                 int yaxis = 0;
-                float HeaderLowestY = 0;
                 if (logoscrprint == true)
                 {
                     // The logo bytes come from the first CompanyMaster row only. DATALENGTH
@@ -124,10 +121,6 @@ namespace ValroLin
                         Point p = new Point(xaxis, yaxis);
                         e.Graphics.DrawImage(img, p);
                     }
-                }
-                else
-                {
-                    HeaderLowestY = 0;
                 }
 
                 DataView dvCompanySBprint = new DataView(dtPrintmethod, "", "", DataViewRowState.CurrentRows);

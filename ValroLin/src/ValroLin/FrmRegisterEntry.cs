@@ -144,9 +144,6 @@ namespace ValroLin
 
         PrintDocument printDoc = new PrintDocument();
 
-        String ImagepathMember = "";
-        String ImagepathJathagam = "";
-
         DataConnection df = new DataConnection();
         DataTable dtGetRegistrationNo = new DataTable();
 
@@ -265,14 +262,11 @@ namespace ValroLin
                 TempImage.Save(TempPath);
                 // This records that the member photo now comes from the webcam snapshot file, in the
                 // location field that SetImageMember and btnSave_Click read.
-                ImagepathMember = txtMemberPhotoLocation.Text = TempPath;
-                string path1 = TempPath;
+                txtMemberPhotoLocation.Text = TempPath;
                 try
                 {
                     pic_Member.Image = new Bitmap(TempPath);
                     SetImageMember(pic_Member);
-                    string s1 = System.IO.File.ReadAllText(path1);
-                    int length1 = s1.Length;
                     pic_Member.SizeMode = PictureBoxSizeMode.StretchImage;
                 }
                 catch (IOException ex)
@@ -293,7 +287,6 @@ namespace ValroLin
                     // Only a chosen file goes into the field; a cancelled dialog leaves the photo
                     // as it was, rather than writing the dialog's earlier choice or an empty string.
                     txtMemberPhotoLocation.Text = openFileDialog1.FileName;
-                    string path = openFileDialog1.FileName;
                     try
                     {
 
@@ -310,16 +303,11 @@ namespace ValroLin
                         // CenterImage. Reversing the order would leave the photo centred.
                         pic_Member.SizeMode = PictureBoxSizeMode.StretchImage;
                         pic_Member.BorderStyle = BorderStyle.Fixed3D;
-                        string s = System.IO.File.ReadAllText(path);
-                        int length = s.Length;
                     }
                     catch (IOException ex)
                     {
                         Utility.ErrorLog.WriteToFile(DataConnection.errorFile, "btnMemberUpload_Click", ex.Message);
                     }
-                    FileInfo ImageFile = new FileInfo(txtMemberPhotoLocation.Text);
-                    byte[] ImageInByte = new byte[ImageFile.Length];
-
                 }
                 txtName.Focus();
             }
@@ -335,7 +323,6 @@ namespace ValroLin
         {
             try
             {
-                Image w = pb.Image;
                 string TempPath = "";
                 // As with the member photo, the control's own name as text means no file was
                 // chosen, and the sample horoscope image in the startup folder is loaded instead.
