@@ -8,7 +8,7 @@ namespace Utility
 	public sealed class ErrorLog
 	{
 		private static SendErrorMsg dlgSendErrorMsg=null;
-		private static string lockInt="";
+		private static string logLock="";
 		private static IAsyncResult ar;
 				
 		public static void WriteToFile(string FileName,string MethodName,string ExceptionMessage)
@@ -28,7 +28,7 @@ namespace Utility
 		/// </summary>
 		private static void LogError(string FileName,string MethodName,string ExceptionMessage,string StackTrace)
 		{
-			lock(lockInt)
+			lock(logLock)
 			{
 				StreamWriter sw=null;
 				try

@@ -86,16 +86,15 @@ namespace ValroLin
                         // gives '00000' + '42' = '0000042', RIGHT 5 gives '00042', and the result
                         // is 'A00042'. An empty table gives ISNULL(..., 0) + 1 and so 'A00001'.
                         // Only the last five digits survive, so an ID of 100000 yields 'A00000'.
-                        DataTable dtTabelRegistration = df.GetDataByCommandText("SELECT 'A'+RIGHT(REPLICATE('0',5) + CAST(ISNULL(MAX(ID),0)+1 AS VARCHAR(max)),5) AS RegistrationNo FROM RegisterEntry");
-                        string ResisterEntryId;
+                        DataTable dtTabelRegistration = dataConnection.GetDataByCommandText("SELECT 'A'+RIGHT(REPLICATE('0',5) + CAST(ISNULL(MAX(ID),0)+1 AS VARCHAR(max)),5) AS RegistrationNo FROM RegisterEntry");
                         // Row 0 always exists here, because the aggregate query returns exactly
                         // one row even on an empty table.
-                        ResisterEntryId = Convert.ToString(dtTabelRegistration.Rows[0]["RegistrationNo"]);
+                        string NewRegistrationNo = Convert.ToString(dtTabelRegistration.Rows[0]["RegistrationNo"]);
                         string isSaved;
                         // Insert and update must pass the same argument order to
                         // spSaveRegisterEntry. The insert passes 0 in the position where the
                         // update passes the lookup value.
-                        isSaved = BORegisterEntry.spSaveRegisterEntry("InsertRegisterEntry", CommonMethod.isnull(Convert.ToString(ResisterEntryId), "")
+                        isSaved = BORegisterEntry.spSaveRegisterEntry("InsertRegisterEntry", CommonMethod.isnull(NewRegistrationNo, "")
                             , CommonMethod.isnull(Convert.ToString(strCurrentDateRegisterDate), "")
                            , CommonMethod.isnull(Convert.ToString(txtName.Text), "")
                            , CommonMethod.isnull(Convert.ToString(radGroupGender.EditValue), ""),
@@ -174,7 +173,7 @@ namespace ValroLin
                             // update. Print is called before the form is cleared, so the form
                             // still holds the saved values, with the number just stored, while
                             // printing starts.
-                            txtRegistrationNo.Text = ResisterEntryId;
+                            txtRegistrationNo.Text = NewRegistrationNo;
                             var result = MessageBox.Show("Do You Want to Print.", "AlriTra Alert", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                             if (result == DialogResult.Yes)
                             {

@@ -34,10 +34,10 @@ namespace ValroLin
                 // Both settings tables are fetched again on every page render. Layout or company
                 // edits saved before printing or previewing take effect without reopening the
                 // form.
-                DataTable dtPrintmethod = df.spPOSPrintMethod("GetPOS_PrintMethodAll", "", "", "", "", "");
+                DataTable dtPrintmethod = dataConnection.spPOSPrintMethod("GetPOS_PrintMethodAll", "", "", "", "", "");
                 // Only the first row of the company details is read below. That table needs at
                 // least one row, or the first enabled company header block throws.
-                DataTable dtCompanyName = df.spPOSPrintMethod("GetCompanyDetails", "", "", "", "", "");
+                DataTable dtCompanyName = dataConnection.spPOSPrintMethod("GetCompanyDetails", "", "", "", "", "");
                 // CurrentRows leaves out rows marked as deleted in the table, so a layout row
                 // pending deletion is not picked up by any block.
                 DataView dvLogoscrprint = new DataView(dtPrintmethod, "", "", DataViewRowState.CurrentRows);
@@ -62,7 +62,7 @@ namespace ValroLin
                 {
                     // The logo bytes come from the first CompanyMaster row only. DATALENGTH
                     // returns the stored byte count of Photo, or NULL when Photo is NULL.
-                    DataTable dt = df.GetDataByCommandText("SELECT DATALENGTH(Photo) AS PhotoLength,Photo,PhotoPath FROM dbo.CompanyMaster");
+                    DataTable dt = dataConnection.GetDataByCommandText("SELECT DATALENGTH(Photo) AS PhotoLength,Photo,PhotoPath FROM dbo.CompanyMaster");
                     // The byte count is compared as text, not as a number, so "6" must match
                     // exactly.
                     string PhotoLength = Convert.ToString(dt.Rows[0]["PhotoLength"]);
@@ -393,8 +393,8 @@ namespace ValroLin
                     string Field = CommonMethod.isnull(Convert.ToString(dtGSTNoSBprint.Rows[0]["FieldName"]), "");
                     // Despite the local name, this text is FieldName followed by the stored GSTNo
                     // value.
-                    string tinno = Field + CommonMethod.isnull(Convert.ToString(dtCompanyName.Rows[0]["GSTNo"]), "");
-                    e.Graphics.DrawString(tinno, print_font, Brushes.Black, GSTNoX, GSTNoValue);
+                    string gstno = Field + CommonMethod.isnull(Convert.ToString(dtCompanyName.Rows[0]["GSTNo"]), "");
+                    e.Graphics.DrawString(gstno, print_font, Brushes.Black, GSTNoX, GSTNoValue);
                 }
                 else
                 {

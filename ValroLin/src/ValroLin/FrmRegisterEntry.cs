@@ -144,7 +144,7 @@ namespace ValroLin
 
         PrintDocument printDoc = new PrintDocument();
 
-        DataConnection df = new DataConnection();
+        DataConnection dataConnection = new DataConnection();
         DataTable dtGetRegistrationNo = new DataTable();
 
         #endregion OutSideVariable
@@ -184,7 +184,7 @@ namespace ValroLin
             {
                 // The lookup lists every registration. The column aliases are the headers shown in
                 // the search grid.
-                dtGetRegistrationNo = df.GetDataByCommandText("SELECT ID,RegistrationNo AS 'Registration Number',RegistrationDate AS 'Registration Date',MemberName AS Name,Gender FROM RegisterEntry");
+                dtGetRegistrationNo = dataConnection.GetDataByCommandText("SELECT ID,RegistrationNo AS 'Registration Number',RegistrationDate AS 'Registration Date',MemberName AS Name,Gender FROM RegisterEntry");
                 schLookUpRegistrationNo.Properties.DataSource = dtGetRegistrationNo;
                 // The edit value of the lookup is the row ID, not the registration number.
                 schLookUpRegistrationNo.Properties.ValueMember = "ID";
@@ -203,7 +203,7 @@ namespace ValroLin
         {
             try
             {
-                Image w = pb.Image;
+                Image oldImage = pb.Image;
                 string TempPath = "";
                 // A location still holding the control's own name means no file was chosen, so the
                 // webcam snapshot saved by btnTake_Click is used instead.
@@ -230,8 +230,8 @@ namespace ValroLin
                 // leaves the box empty. The picture taken down is disposed, which releases a file
                 // that it was loaded from, such as the camera's snapshot.
                 pb.Image = null;
-                if (w != null)
-                    w.Dispose();
+                if (oldImage != null)
+                    oldImage.Dispose();
                 pb.SizeMode = PictureBoxSizeMode.CenterImage;
                 // The picture is decoded from an in-memory copy rather than from the file, so the
                 // image does not hold the file open. The stream is not disposed because GDI+ needs
@@ -247,11 +247,11 @@ namespace ValroLin
 
         private void btnTake_Click(object sender, EventArgs e)
         {
-            TakePictureDialog p = new TakePictureDialog();
-            if (p.ShowDialog() == DialogResult.OK)
+            TakePictureDialog dialog = new TakePictureDialog();
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
 
-                Image TempImage = p.Image;
+                Image TempImage = dialog.Image;
                 // Every capture goes to the same file in the startup folder, so only the latest
                 // snapshot exists. SetImageMember falls back to this path.
                 string TempPath = Application.StartupPath + "\\snapshot.bmp";
