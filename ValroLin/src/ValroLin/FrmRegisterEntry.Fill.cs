@@ -79,22 +79,10 @@ namespace ValroLin
                 if (Convert.ToInt64(CommonMethod.isnull(Convert.ToString(dt.Rows[0]["MemberPhotoLength"]), "0")) > 6)
                 {
                     ImageInByteMember = ((byte[])dt.Rows[0]["MemberPhoto"]);
-                    string file = Convert.ToString(DateTime.Now.ToFileTime());
-                    System.IO.FileStream _FileStream = new System.IO.FileStream(file, System.IO.FileMode.CreateNew, System.IO.FileAccess.Write);
-                    _FileStream.Write(ImageInByteMember, 0, ImageInByteMember.Length);
-                    _FileStream.Flush();
-                    _FileStream.Close();
-                    pic_Member.Image = Image.FromFile(file);
-
-
                     // GDI+ needs the source stream to stay open for the life of an image made with
                     // FromStream, so memstr is kept open while pic_Member uses it.
                     System.IO.MemoryStream memstr = new System.IO.MemoryStream(ImageInByteMember);
-                    // The picture read from the temporary file is disposed before it is replaced,
-                    // so the file is no longer locked and is removed.
-                    pic_Member.Image.Dispose();
                     pic_Member.Image = Image.FromStream(memstr);
-                    File.Delete(file);
 
                     pic_Member.SizeMode = PictureBoxSizeMode.StretchImage;
                     pic_Member.BorderStyle = BorderStyle.Fixed3D;
